@@ -126,17 +126,24 @@ public class MessagesTests
         plane.MergeFrom(new BuildCalibrationPlaneStringRequest { CalibrationPlaneName = "b" });
         Assert.Equal("b", plane.CalibrationPlaneName);
 
+        // Each merge sets one field and leaves the other at its default, which must not overwrite.
         var planeReply = new BuildCalibrationPlaneStringResponse { Status = 1, SelectorString = "s" };
         planeReply.MergeFrom(new BuildCalibrationPlaneStringResponse { SelectorString = "t" });
         Assert.Equal(new BuildCalibrationPlaneStringResponse { Status = 1, SelectorString = "t" }, planeReply);
+        planeReply.MergeFrom(new BuildCalibrationPlaneStringResponse { Status = 2 });
+        Assert.Equal(new BuildCalibrationPlaneStringResponse { Status = 2, SelectorString = "t" }, planeReply);
 
         var request = new BuildInstrumentStringRequest { SelectorString = "s", InstrumentNumber = 2 };
         request.MergeFrom(new BuildInstrumentStringRequest { InstrumentNumber = 5 });
         Assert.Equal(new BuildInstrumentStringRequest { SelectorString = "s", InstrumentNumber = 5 }, request);
+        request.MergeFrom(new BuildInstrumentStringRequest { SelectorString = "t" });
+        Assert.Equal(new BuildInstrumentStringRequest { SelectorString = "t", InstrumentNumber = 5 }, request);
 
         var reply = new BuildInstrumentStringResponse { Status = 3, SelectorStringOut = "o" };
         reply.MergeFrom(new BuildInstrumentStringResponse { Status = 4 });
         Assert.Equal(new BuildInstrumentStringResponse { Status = 4, SelectorStringOut = "o" }, reply);
+        reply.MergeFrom(new BuildInstrumentStringResponse { SelectorStringOut = "p" });
+        Assert.Equal(new BuildInstrumentStringResponse { Status = 4, SelectorStringOut = "p" }, reply);
     }
 
     [Fact]
